@@ -29,6 +29,7 @@ namespace Pellenex.Wpf.Themes.CustomControls.MessageBox
             };
             t.Enabled = true;
             System.Windows.MessageBox.Show(message, caption);
+            t.Dispose();
         }
     }
 }

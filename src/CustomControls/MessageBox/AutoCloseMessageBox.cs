@@ -17,7 +17,7 @@ namespace Pellenex.Wpf.Themes.CustomControls.MessageBox
             {
                 AutoReset = false,
             }; 
-            t.Elapsed += delegate (object e, ElapsedEventArgs q)
+            t.Elapsed += delegate (object sender, ElapsedEventArgs e)
             {
                 var hWnd = Wrappers.FindWindow(null, caption);
                 // A zero handle means no window with that title exists, for example because the
